@@ -15,12 +15,12 @@ namespace RimworldNoSkillDecay
 
             // Patch the `Learn` method in the SkillRecord class
             Type skillRecordType = typeof(SkillRecord);
-            MethodInfo learnMethod = AccessTools.Method(skillRecordType, "Learn", null, null);
+            MethodInfo learnMethod = AccessTools.Method(skillRecordType, "Learn");
             // GetMethod without binding flags finds only public members, so PreventSkillLoss must
             // stay public.
             HarmonyMethod noDecayMethod = new HarmonyMethod(typeof(NoSkillDecay).GetMethod("PreventSkillLoss"));
 
-            harmony.Patch(learnMethod, noDecayMethod, null);
+            harmony.Patch(learnMethod, noDecayMethod);
 
             Log.Message("No Skill Loss mod loaded.");
         }
